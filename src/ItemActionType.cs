@@ -1,0 +1,9 @@
+public enum ItemActionType
+{
+    clean,
+    dispose,
+    changeSprite,
+    moveAndChangeSprite,
+    move,
+    eraseSprite
+}

@@ -1,0 +1,43 @@
+// Stand-in for the Unity engine: only the members that src/ItemsData.cs uses, so the library
+// builds and runs outside Unity. It is not the engine.
+namespace UnityEngine
+{
+    public struct Vector2
+    {
+        public float x;
+        public float y;
+
+        public Vector2(float x, float y)
+        {
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public struct Vector3
+    {
+        public float x;
+        public float y;
+        public float z;
+
+        public Vector3(float x, float y)
+        {
+            this.x = x;
+            this.y = y;
+            z = 0f;
+        }
+
+        public static explicit operator Vector2(Vector3 v)
+        {
+            return new Vector2(v.x, v.y);
+        }
+    }
+
+    public static class Debug
+    {
+        public static void Log(object message)
+        {
+            System.Console.WriteLine(message);
+        }
+    }
+}
