@@ -727,14 +727,12 @@ public class ItemsData
                     START_POS_ANCHORS = "A12",
                     SCALE = new Vector2(80f, 80f)
                 });
-                // The explicit conversion from Vector3 to Vector2 drops z. The value stored is the
-                // same as new Vector2(70f, 70f).
                 Room5.Add("Shampoo_A", new ItemData()
                 {
                     ACTION = ItemActionType.moveAndChangeSprite,
                     END_POS_ANCHOR = "E20",
                     START_POS_ANCHORS = "A20",
-                    SCALE = (Vector2)new Vector3(70f, 70f),
+                    SCALE = new Vector2(70f, 70f),
                     END_SCALE_FACTOR = 0.7f
                 });
                 Room5.Add("Towel_A", new ItemData()
