@@ -14,25 +14,6 @@ namespace UnityEngine
         }
     }
 
-    public struct Vector3
-    {
-        public float x;
-        public float y;
-        public float z;
-
-        public Vector3(float x, float y)
-        {
-            this.x = x;
-            this.y = y;
-            z = 0f;
-        }
-
-        public static explicit operator Vector2(Vector3 v)
-        {
-            return new Vector2(v.x, v.y);
-        }
-    }
-
     public static class Debug
     {
         public static void Log(object message)
